@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Tank_OS
+{
+    public class Form12 : Form
+    {
+    }
+}
