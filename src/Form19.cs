@@ -25,10 +25,10 @@ namespace Tank_OS
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            // Ping is not wrapped in a try block, so an unknown or unreachable host can raise an
-            // exception here; the message shown on load tells the user to click continue.
-            bool ye = Tank_OS.My.MyProject.Computer.Network.Ping(TextBox1.Text);
-            // A false result shows nothing, so only an online target produces a message.
+            // An unknown or unreachable host throws; it counts as offline, as a false result does.
+            bool ye;
+            try { ye = Tank_OS.My.MyProject.Computer.Network.Ping(TextBox1.Text); }
+            catch (Exception) { ye = false; }
             if (ye)
             {
                 try
@@ -40,6 +40,8 @@ namespace Tank_OS
                     Interaction.MsgBox("The inputted IP address is online.");
                 }
             }
+            else
+                Interaction.MsgBox("The inputted IP address is offline.");
 
         }
 

@@ -89,6 +89,24 @@ namespace TankOS.Tests
             return texts;
         }
 
+        // Does the action and, in the file dialog that it opens, types the path and clicks Open or Save.
+        internal static void PickFile(Action action, string path)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                if (dialog == null) return;
+                timer.Stop();
+                var label = dialog.Controls.OfType<Label>().First(l => l.Text == "File name:");
+                dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+            timer.Start();
+            try { action(); Pump(100); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         // Lets the message loop run until the condition holds or the time is up.
         internal static bool Pump(int milliseconds, Func<bool> until = null)
         {
