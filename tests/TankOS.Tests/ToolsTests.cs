@@ -131,8 +131,7 @@ namespace TankOS.Tests
             Ui.Run(() =>
             {
                 var home = Ui.LoginToHome();
-                home.LinkLabel2.Links[0].Enabled = true;
-                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(home.LinkLabel2, new object[] { new LinkLabelLinkClickedEventArgs(home.LinkLabel2.Links[0]) });
+                Ui.ClickLink(home.LinkLabel2);
                 var about = MyProject.Forms.Form15;
                 Assert.Equal(home.Label1.Text, about.Label2.Text);
                 about.Button1.PerformClick();
@@ -185,7 +184,7 @@ namespace TankOS.Tests
                 var checker = MyProject.Forms.Form19;
                 checker.TextBox1.Text = "localhost";
                 Assert.Equal(new[] { "The inputted IP address is online." }, Ui.Answer(() => checker.Button1.PerformClick()));
-                checker.TextBox1.Text = "";
+                checker.TextBox1.Text = "not a host";
                 Assert.Equal(new[] { "The inputted IP address is offline." }, Ui.Answer(() => checker.Button1.PerformClick()));
             });
         }

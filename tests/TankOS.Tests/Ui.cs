@@ -107,6 +107,12 @@ namespace TankOS.Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
+        // Clicks a link label's link, as a user's click does.
+        internal static void ClickLink(LinkLabel link)
+        {
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+        }
+
         // Lets the message loop run until the condition holds or the time is up.
         internal static bool Pump(int milliseconds, Func<bool> until = null)
         {
