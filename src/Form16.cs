@@ -92,8 +92,8 @@ namespace Tank_OS
                     MyMailMessage.To.Add(MailTo);
                     MyMailMessage.Subject = subject;
                     MyMailMessage.Body = Body;
-                    SmtpClient SMTP = new SmtpClient("smtp.gmail.com");
-                    SMTP.Port = 587;
+                    SmtpClient SMTP = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost);
+                    SMTP.Port = My.MySettingsProperty.Settings.SmtpPort;
                     SMTP.Credentials = new NetworkCredential(username, password);
                     SMTP.EnableSsl = true;
                     try
@@ -138,8 +138,8 @@ namespace Tank_OS
                     MyMailMessage.Subject = subject;
                     MyMailMessage.Body = Body;
                     MyMailMessage.Attachments.Add(Attachment);
-                    SmtpClient SMTP = new SmtpClient("smtp.gmail.com");
-                    SMTP.Port = 587;
+                    SmtpClient SMTP = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost);
+                    SMTP.Port = My.MySettingsProperty.Settings.SmtpPort;
                     SMTP.Credentials = new NetworkCredential(username, password);
                     SMTP.EnableSsl = true;
                     try
@@ -190,8 +190,8 @@ namespace Tank_OS
                     MyMailMessage.Subject = subject;
                     MyMailMessage.Body = Body;
                     MyMailMessage.CC.Add(CC);
-                    SmtpClient SMTP = new SmtpClient("smtp.gmail.com");
-                    SMTP.Port = 587;
+                    SmtpClient SMTP = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost);
+                    SMTP.Port = My.MySettingsProperty.Settings.SmtpPort;
                     SMTP.Credentials = new NetworkCredential(username, password);
                     SMTP.EnableSsl = true;
                     try
@@ -243,8 +243,8 @@ namespace Tank_OS
                     MyMailMessage.Body = Body;
                     MyMailMessage.CC.Add(CC);
                     MyMailMessage.Attachments.Add(Attachment);
-                    SmtpClient SMTP = new SmtpClient("smtp.gmail.com");
-                    SMTP.Port = 587;
+                    SmtpClient SMTP = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost);
+                    SMTP.Port = My.MySettingsProperty.Settings.SmtpPort;
                     SMTP.Credentials = new NetworkCredential(username, password);
                     SMTP.EnableSsl = true;
                     try

@@ -1558,10 +1558,11 @@ namespace Tank_OS
                     message.To.Add(str6);
                     message.Subject = str8;
                     message.Body = str3;
-                    // 0x24b is 587. SSL is enabled, and the credentials are the user's own
-                    // username and trimmed password.
-                    SmtpClient client = new SmtpClient("smtp.gmail.com") {
-                        Port = 0x24b,
+                    // The SmtpHost and SmtpPort settings name the server (smtp.gmail.com, 587).
+                    // SSL is enabled, and the credentials are the user's own username and trimmed
+                    // password.
+                    SmtpClient client = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
+                        Port = My.MySettingsProperty.Settings.SmtpPort,
                         Credentials = new NetworkCredential(emailF, psw),
                         EnableSsl = true
                     };
@@ -1612,8 +1613,8 @@ namespace Tank_OS
                     message2.Subject = str8;
                     message2.Body = str3;
                     message2.Attachments.Add(attachment1);
-                    SmtpClient client2 = new SmtpClient("smtp.gmail.com") {
-                        Port = 0x24b,
+                    SmtpClient client2 = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
+                        Port = My.MySettingsProperty.Settings.SmtpPort,
                         Credentials = new NetworkCredential(emailF, psw),
                         EnableSsl = true
                     };
@@ -1669,8 +1670,8 @@ namespace Tank_OS
                         message3.Subject = str8;
                         message3.CC.Add(str7);
                         message3.Body = str3;
-                        SmtpClient client3 = new SmtpClient("smtp.gmail.com") {
-                            Port = 0x24b,
+                        SmtpClient client3 = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
+                            Port = My.MySettingsProperty.Settings.SmtpPort,
                             Credentials = new NetworkCredential(emailF, psw),
                             EnableSsl = true
                         };
@@ -1715,8 +1716,8 @@ namespace Tank_OS
                     message4.Body = str3;
                     message4.CC.Add(str7);
                     message4.Attachments.Add(attachment);
-                    SmtpClient client4 = new SmtpClient("smtp.gmail.com") {
-                        Port = 0x24b,
+                    SmtpClient client4 = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
+                        Port = My.MySettingsProperty.Settings.SmtpPort,
                         Credentials = new NetworkCredential(emailF, psw),
                         EnableSsl = true
                     };

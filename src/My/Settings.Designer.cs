@@ -191,6 +191,22 @@ namespace Tank_OS.My
             get { return (string)this["Color_Silver"]; }
             set { this["Color_Silver"] = value; }
         }
+
+        [ApplicationScopedSetting]
+        [DebuggerNonUserCode]
+        [DefaultSettingValue("smtp.gmail.com")]
+        public string SmtpHost
+        {
+            get { return (string)this["SmtpHost"]; }
+        }
+
+        [ApplicationScopedSetting]
+        [DebuggerNonUserCode]
+        [DefaultSettingValue("587")]
+        public int SmtpPort
+        {
+            get { return (int)this["SmtpPort"]; }
+        }
     }
 
     internal static class MySettingsProperty

@@ -58,6 +58,7 @@ namespace TankOS.Tests
                 var sleeper = Process.Start(new ProcessStartInfo("sleep", "60") { UseShellExecute = false });
                 try
                 {
+                    Assert.True(Ui.Pump(2000, () => Process.GetProcessById(sleeper.Id).ProcessName == "sleep"));
                     Ui.LoginToHome().ToolStripButton2.PerformClick();
                     var tasks = MyProject.Forms.Form10;
                     Assert.Equal(new[] { "Please select a task to end." }, Ui.Answer(() => tasks.Button2.PerformClick()));

@@ -14,12 +14,13 @@ using Xunit;
 namespace TankOS.Tests
 {
     // Runs every test on one UI thread, answers the message boxes that a click opens, and starts
-    // each test from a fresh account-less state. stubs/ comes first on PATH, so the shutdown
-    // stand-in answers instead of the machine's own.
+    // each test from a fresh account-less state, with the mail settings pointing at this machine.
+    // stubs/ comes first on PATH, so the shutdown stand-in answers instead of the machine's own.
     internal static class Ui
     {
         private static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
         internal static readonly string Root = FindRoot();
+        internal const int SmtpPort = 2525;
         internal static readonly string ShutdownLog = Path.Combine(Path.GetTempPath(), "tankos-test-shutdown.log");
 
         static Ui()
@@ -53,6 +54,8 @@ namespace TankOS.Tests
                     foreach (SettingsPropertyName name in Enum.GetValues(typeof(SettingsPropertyName)))
                         MySettings.Default[name.ToString()] = "";
                     MySettings.Default.Save();
+                    MySettings.Default["SmtpHost"] = "localhost";
+                    MySettings.Default["SmtpPort"] = SmtpPort;
                     body();
                 }
                 catch (Exception e) { error = e; }
@@ -89,8 +92,8 @@ namespace TankOS.Tests
             return texts;
         }
 
-        // Does the action and, in the file dialog that it opens, types the path and clicks Open or Save.
-        internal static void PickFile(Action action, string path)
+        // Does the action and lets fill answer the dialog (a file or font dialog) that it opens.
+        internal static void Dialog(Action action, Action<Form> fill)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -98,13 +101,22 @@ namespace TankOS.Tests
                 var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
                 if (dialog == null) return;
                 timer.Stop();
-                var label = dialog.Controls.OfType<Label>().First(l => l.Text == "File name:");
-                dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                fill(dialog);
             };
             timer.Start();
             try { action(); Pump(100); }
             finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        // Does the action and, in the file dialog that it opens, types the path and clicks Open or Save.
+        internal static void PickFile(Action action, string path)
+        {
+            Dialog(action, dialog =>
+            {
+                var label = dialog.Controls.OfType<Label>().First(l => l.Text == "File name:");
+                dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            });
         }
 
         // Clicks a link label's link, as a user's click does.
