@@ -83,7 +83,9 @@ namespace Tank_OS
         private void RadioButton1_CheckedChanged(object sender, EventArgs e)
         {
             My.MyProject.Forms.Form2.Show();
-            Close();
+            // Closed once the click is handled: under Mono the button checks itself on mouse
+            // down and still takes the mouse capture after this handler returns.
+            BeginInvoke(new MethodInvoker(Close));
         }
 
         private void RadioButton2_CheckedChanged(object sender, EventArgs e)

@@ -45,13 +45,13 @@ namespace Tank_OS
             //
             Label1.Location = new Point(12, 9);
             Label1.Name = "Label1";
-            Label1.Size = new Size(360, 150);
+            Label1.Size = new Size(360, 175);
             Label1.TabIndex = 0;
             Label1.Text = "Tools: Notepad, Web Browser, Mute, Help, Chrome, File Pumper, Email Sender, Snake and the Connectivity Checker; the toolbar opens the Calendar, the Task Manager and the Calculator. Hover a button to see its name." + "\r\n\r\n" + "Administration: Shutdown PC, Delete User, Shutdown TankOS, Logout and User Settings (background colour and music)." + "\r\n\r\n" + "GUI options switch between fullscreen and windowed; Audio Options play or mute the themes. Registration unlocks the full features." + "\r\n\r\n" + "Found a glitch? Tell us through Support.";
             //
             // Button1
             //
-            Button1.Location = new Point(272, 162);
+            Button1.Location = new Point(272, 190);
             Button1.Name = "Button1";
             Button1.Size = new Size(100, 23);
             Button1.TabIndex = 1;
@@ -63,7 +63,7 @@ namespace Tank_OS
             //
             AutoScaleDimensions = new SizeF(6f, 13f);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(384, 197);
+            ClientSize = new Size(384, 225);
             Controls.Add(Button1);
             Controls.Add(Label1);
             FormBorderStyle = FormBorderStyle.FixedSingle;

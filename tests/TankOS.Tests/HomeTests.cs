@@ -124,21 +124,24 @@ namespace TankOS.Tests
         }
 
         [Fact]
-        public void NoGuiHomeSwitchesToTheWindowedOrFullscreenHome()
+        public void NoGuiHomeSwitchesToTheFullscreenOrWindowedHome()
         {
             Ui.Run(() =>
             {
                 var noGui = LoginToNoGuiHome();
-                noGui.RadioButton2.Checked = true;
+                Ui.MouseClick(noGui.RadioButton1);
+                Assert.True(noGui.IsDisposed);
                 var home = MyProject.Forms.Form2;
+                Assert.True(Ui.IsOpen(home));
+
+                Ui.Answer(() => home.Button9.PerformClick());
+                noGui = LoginToNoGuiHome();
+                Ui.MouseClick(noGui.RadioButton2);
+                home = MyProject.Forms.Form2;
                 Assert.True(Ui.IsOpen(home));
                 Assert.Equal(FormWindowState.Normal, home.WindowState);
                 Assert.Equal(FormBorderStyle.Fixed3D, home.FormBorderStyle);
                 Assert.True(Ui.IsOpen(noGui));
-
-                noGui.RadioButton1.Checked = true;
-                Assert.True(noGui.IsDisposed);
-                Assert.True(Ui.IsOpen(home));
             });
         }
 

@@ -119,6 +119,22 @@ namespace TankOS.Tests
             });
         }
 
+        // Clicks a control with the left mouse button, as X delivers a user's click.
+        internal static void MouseClick(Control control)
+        {
+            var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            var form = control.FindForm();
+            form.Activate();
+            Assert.True(Pump(2000, () => Form.ActiveForm == form));
+            foreach (var msg in new[] { 0x201, 0x202 })
+            {
+                if (control.IsDisposed) break;
+                var m = Message.Create(control.Handle, msg, (IntPtr)1, (IntPtr)0x00050005);
+                wndProc.Invoke(control, new object[] { m });
+            }
+            Pump(100);
+        }
+
         // Clicks a link label's link, as a user's click does.
         internal static void ClickLink(LinkLabel link)
         {
