@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.ApplicationServices;
@@ -81,6 +82,26 @@ namespace TankOS.Tests
                 typeof(WindowsFormsApplicationBase).GetMethod("OnShutdown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(MyProject.Application, null);
                 Assert.Equal("", new MySettings().Username);
                 Assert.True(Ui.IsOpen(MyProject.Forms.Form1));
+            });
+        }
+
+        [Fact]
+        public void EveryResourceThatTheProgramReadsIsThere()
+        {
+            Ui.Run(() =>
+            {
+                foreach (var property in typeof(Tank_OS.My.Resources.Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic))
+                {
+                    if (property.Name != "ResourceManager" && property.Name != "Culture") Assert.NotNull(property.GetValue(null));
+                }
+                var home = MyProject.Forms.Form2;
+                Assert.All(home.GroupBox1.Controls.OfType<Button>().Concat(home.GroupBox2.Controls.OfType<Button>()), b => Assert.NotNull(b.BackgroundImage));
+                Assert.Equal(14, home.GroupBox1.Controls.Count + home.GroupBox2.Controls.Count);
+                Assert.All(home.ToolStrip1.Items.Cast<ToolStripItem>(), i => Assert.NotNull(i.Image));
+                var forms = new Form[] { home, MyProject.Forms.Form6, MyProject.Forms.Form13, MyProject.Forms.Form16, MyProject.Forms.Form18, MyProject.Forms.Form19 };
+                Assert.All(forms, f => Assert.NotNull(f.Icon));
+                Assert.NotNull(MyProject.Forms.Form16.niEGS.Icon);
+                Assert.NotNull(MyProject.Forms.Form18.tbrOpen.Image);
             });
         }
     }
