@@ -16,12 +16,12 @@ namespace Tank_OS
         {
             FormClosed += new System.Windows.Forms.FormClosedEventHandler(frmMain_FormClosed);
             Move += new System.EventHandler(frmMain_Move);
-            // Under Mono minimizing raises Resize, not Move.
-            Resize += new System.EventHandler(frmMain_Move);
             Load += new System.EventHandler(frmMain_Load);
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmMain_FormClosing);
             __ENCAddToList(this);
             InitializeComponent();
+            // Under Mono minimizing raises Resize, not Move.
+            Resize += new System.EventHandler(frmMain_Move);
         }
         private static List<System.WeakReference> __ENCList = new List<System.WeakReference>();
 
