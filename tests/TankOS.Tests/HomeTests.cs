@@ -144,19 +144,5 @@ namespace TankOS.Tests
                 Assert.True(Ui.IsOpen(noGui));
             });
         }
-
-        [Fact]
-        public void NoGuiDeleteUserLetsTheLoginCreateANewAccount()
-        {
-            Ui.Run(() =>
-            {
-                LoginToNoGuiHome().Button5.PerformClick();
-                var login = MyProject.Forms.Form1;
-                Assert.Equal("Create", login.Button1.Text);
-                Ui.LoginToHome("other", "pass2");
-                Assert.Equal("other", MySettings.Default.Username);
-                Assert.Equal("pass2", MySettings.Default.Password);
-            });
-        }
     }
 }

@@ -82,6 +82,9 @@ namespace TankOS.Tests
                 typeof(WindowsFormsApplicationBase).GetMethod("OnShutdown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(MyProject.Application, null);
                 Assert.Equal("", new MySettings().Username);
                 Assert.True(Ui.IsOpen(MyProject.Forms.Form1));
+                Assert.Equal("Create", MyProject.Forms.Form1.Button1.Text);
+                Ui.LoginToHome("other", "pass2");
+                Assert.Equal("pass2", new MySettings().Password);
             });
         }
 
