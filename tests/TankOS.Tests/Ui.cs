@@ -51,8 +51,8 @@ namespace TankOS.Tests
                 {
                     foreach (var form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
                     MyProject.Computer.Audio.Stop();
-                    foreach (SettingsPropertyName name in Enum.GetValues(typeof(SettingsPropertyName)))
-                        MySettings.Default[name.ToString()] = "";
+                    foreach (System.Configuration.SettingsProperty setting in MySettings.Default.Properties)
+                        if (setting.PropertyType == typeof(string)) MySettings.Default[setting.Name] = "";
                     MySettings.Default.Save();
                     MySettings.Default["SmtpHost"] = "localhost";
                     MySettings.Default["SmtpPort"] = SmtpPort;
@@ -63,13 +63,6 @@ namespace TankOS.Tests
             });
             done.Wait();
             if (error != null) throw new Exception(error.Message, error);
-        }
-
-        private enum SettingsPropertyName
-        {
-            Username, Password, RegKey, Pref_Music_New, Pref_Music_Old, Pref_Music_None, Color_Black, Color_Red,
-            Color_Blue, Color_Green, Color_Orange, Color_Purple, Color_Crimson, Color_Sea_Green, Color_Sky_Blue,
-            Color_Chartreuse, Color_Silver
         }
 
         // Does the action, answering each message box it opens with the next answer (OK once they
