@@ -1754,11 +1754,11 @@ namespace Tank_OS
 
         /// <summary>
         /// Resets the message fields and the attachment sentinel after a successful send. The
-        /// username and password are kept, so the user can send again without retyping them.
+        /// username, password and the fixed support recipient are kept, so the user can send
+        /// again without retyping them.
         /// </summary>
         private void clearinputs()
         {
-            this.tbTo.Clear();
             this.tbCc.Clear();
             this.tbSubject.Clear();
             this.tbBody.Clear();
@@ -2035,7 +2035,6 @@ namespace Tank_OS
             this.lblStatus.Hide();
             this.tbUname.Clear();
             this.tbPass.Clear();
-            this.tbTo.Clear();
             this.tbCc.Clear();
             this.tbSubject.Clear();
             this.lblAttach.Hide();

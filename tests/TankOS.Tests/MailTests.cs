@@ -232,18 +232,34 @@ namespace TankOS.Tests
                     var texts = Ui.Answer(() => MyProject.Forms.Form8.Button1.PerformClick());
                     Assert.Equal("Please go into detail about your glitch! You may attatch screenshots of the said glitch and attatch your email to the bottom if you wish for us to email you back! As of current, the emailer ONLY supports GMail emails!", Assert.Single(texts));
                     var support = MyProject.Forms.Form18;
-                    support.tbUname.Text = "tank@gmail.com";
-                    support.tbPass.Text = "secret1";
-                    support.tbSubject.Text = "A glitch";
-                    support.tbBody.Text = "The snake went through the wall.";
-                    Assert.Single(Ui.Answer(() => support.btnSend.PerformClick(), DialogResult.Yes));
-                    Assert.True(Ui.Pump(20000, () => support.Enabled && support.lblStatus.Text == "Mail sent!"));
+                    // Each report is sent from the same window: after a send, and after Clear.
+                    Action<string, string, DialogResult> report = (subject, body, footer) =>
+                    {
+                        support.tbUname.Text = "tank@gmail.com";
+                        support.tbPass.Text = "secret1";
+                        support.tbSubject.Text = subject;
+                        support.tbBody.Text = body;
+                        Assert.Single(Ui.Answer(() => support.btnSend.PerformClick(), footer));
+                        Assert.True(Ui.Pump(20000, () => support.Enabled && support.lblStatus.Text == "Mail sent!"));
+                    };
+                    report("A glitch", "The snake went through the wall.", DialogResult.Yes);
+                    Ui.PickFile(() => support.btnBrowse.PerformClick(), TempFile("shot.txt", "screenshot"));
+                    report("Another glitch", "The calculator froze.", DialogResult.No);
+                    support.btnClear.PerformClick();
+                    report("After clear", "The clock stopped.", DialogResult.No);
 
-                    var report = Assert.Single(smtp.Mails);
-                    Assert.Contains("From: tank@gmail.com", report);
-                    Assert.Contains("To: supportinbox@gmail.com", report);
-                    Assert.Contains("Subject: A glitch", report);
-                    Assert.Contains("The snake went through the wall.\r\nThis email was sent via TankOS Beta Emailer!", report);
+                    var reports = smtp.Mails;
+                    Assert.Equal(3, reports.Length);
+                    foreach (var m in reports)
+                    {
+                        Assert.Contains("From: tank@gmail.com", m);
+                        Assert.Contains("To: supportinbox@gmail.com", m);
+                    }
+                    Assert.Contains("Subject: A glitch", reports[0]);
+                    Assert.Contains("The snake went through the wall.\r\nThis email was sent via TankOS Beta Emailer!", reports[0]);
+                    Assert.Contains("Subject: Another glitch", reports[1]);
+                    Assert.Contains("shot.txt", reports[1]);
+                    Assert.Contains("Subject: After clear", reports[2]);
                 }
             });
         }
