@@ -120,7 +120,14 @@ namespace Tank_OS
             ListView1.Items.Clear();
             foreach (Process p in Process.GetProcesses())
             {
-                ListView1.Items.Add(new ListViewItem(new string[] { p.ProcessName, Conversions.ToString(p.Id) }));
+                try
+                {
+                    ListView1.Items.Add(new ListViewItem(new string[] { p.ProcessName, Conversions.ToString(p.Id) }));
+                }
+                catch (InvalidOperationException)
+                {
+                    // The process exited after it was listed, before its name could be read: leave it out.
+                }
             }
         }
 

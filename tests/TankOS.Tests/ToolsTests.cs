@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Tank_OS.My;
 using Xunit;
@@ -56,11 +57,21 @@ namespace TankOS.Tests
             Ui.Run(() =>
             {
                 var sleeper = Process.Start(new ProcessStartInfo("sleep", "60") { UseShellExecute = false });
+                var churning = true;
+                var churn = new Thread(() =>
+                {
+                    while (Volatile.Read(ref churning))
+                        using (var p = Process.Start(new ProcessStartInfo("true") { UseShellExecute = false })) p.WaitForExit();
+                });
                 try
                 {
                     Assert.True(Ui.Pump(2000, () => Process.GetProcessById(sleeper.Id).ProcessName == "sleep"));
+                    churn.Start();
                     Ui.LoginToHome().ToolStripButton2.PerformClick();
                     var tasks = MyProject.Forms.Form10;
+                    for (var i = 0; i < 20; i++) tasks.Button1.PerformClick();
+                    Volatile.Write(ref churning, false);
+                    churn.Join();
                     Assert.Equal(new[] { "Please select a task to end." }, Ui.Answer(() => tasks.Button2.PerformClick()));
 
                     var item = tasks.ListView1.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == sleeper.Id.ToString());
@@ -72,6 +83,7 @@ namespace TankOS.Tests
                 }
                 finally
                 {
+                    Volatile.Write(ref churning, false);
                     if (!sleeper.HasExited) sleeper.Kill();
                 }
             });
