@@ -323,7 +323,7 @@ namespace Tank_OS
             // 
             this._tbPass.Font = new Font("Times New Roman", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this._tbPass.Location = new Point(87, 48);
-            this._tbPass.Multiline = true;
+            this._tbPass.Multiline = false;
             this._tbPass.Name = "tbPass";
             this._tbPass.PasswordChar = '*';
             this._tbPass.Size = new Size(149, 22);

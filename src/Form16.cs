@@ -128,17 +128,19 @@ namespace Tank_OS
             else if ((Operators.CompareString(tbCc.Text, "", false)==0 & !(Operators.CompareString(lblAttach.Text, "attach", false)==0)))
             {
                 hidelbl();
-                // The attachment is opened from the stored full path before the message is built.
-                Attachment Attachment = new Attachment(attachment);
                 MailMessage MyMailMessage = new MailMessage();
                 try
                 {
+                    // The attachment is opened from the stored full path before the message is
+                    // built; a file that is gone or unreadable reaches the outer catch. It and the
+                    // client are disposed when this try ends, which closes the file.
+                    using Attachment Attachment = new Attachment(attachment);
                     MyMailMessage.From = new MailAddress(username);
                     MyMailMessage.To.Add(MailTo);
                     MyMailMessage.Subject = subject;
                     MyMailMessage.Body = Body;
                     MyMailMessage.Attachments.Add(Attachment);
-                    SmtpClient SMTP = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost);
+                    using SmtpClient SMTP = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost);
                     SMTP.Port = My.MySettingsProperty.Settings.SmtpPort;
                     SMTP.Credentials = new NetworkCredential(username, password);
                     SMTP.EnableSsl = true;
@@ -233,17 +235,17 @@ namespace Tank_OS
                     return;
                 }
                 hidelbl();
-                Attachment Attachment = new Attachment(attachment);
                 MailMessage MyMailMessage = new MailMessage();
                 try
                 {
+                    using Attachment Attachment = new Attachment(attachment);
                     MyMailMessage.From = new MailAddress(username);
                     MyMailMessage.To.Add(MailTo);
                     MyMailMessage.Subject = subject;
                     MyMailMessage.Body = Body;
                     MyMailMessage.CC.Add(CC);
                     MyMailMessage.Attachments.Add(Attachment);
-                    SmtpClient SMTP = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost);
+                    using SmtpClient SMTP = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost);
                     SMTP.Port = My.MySettingsProperty.Settings.SmtpPort;
                     SMTP.Credentials = new NetworkCredential(username, password);
                     SMTP.EnableSsl = true;

@@ -299,7 +299,7 @@ namespace Tank_OS
             this.tbUname.TabIndex = 14;
             this.tbPass.Font = new Font("Times New Roman", 11.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.tbPass.Location = new Point(98, 48);
-            this.tbPass.Multiline = true;
+            this.tbPass.Multiline = false;
             this.tbPass.Name = "tbPass";
             this.tbPass.PasswordChar = '*';
             this.tbPass.Size = new Size(149, 22);
@@ -1490,7 +1490,6 @@ namespace Tank_OS
         private void btnSend_Click(object sender, EventArgs e)
         {
             string str17;
-            Attachment attachment;
             string emailF = this.tbUname.Text.Trim();
             string psw = this.tbPass.Text.Trim();
             // The To box is read-only and holds only the local part of the address, so
@@ -1602,18 +1601,19 @@ namespace Tank_OS
             else if (((Operators.CompareString(this.tbCc.Text, "", false) == 0) & !Operators.CompareString(this.lblAttach.Text, "attach", false).Equals(0)))
             {
                 this.hidelbl();
-                // The Attachment is created outside the try block, so a path that cannot be opened
-                // throws from this handler rather than reaching the credentials message.
-                Attachment attachment1 = new Attachment(str17);
                 MailMessage message2 = new MailMessage();
                 try
                 {
+                    // The Attachment is created inside the try block, so a path that cannot be
+                    // opened reaches the credentials message. It and the client are disposed when
+                    // this try ends, which closes the file.
+                    using Attachment attachment1 = new Attachment(str17);
                     message2.From = new MailAddress(emailF);
                     message2.To.Add(str6);
                     message2.Subject = str8;
                     message2.Body = str3;
                     message2.Attachments.Add(attachment1);
-                    SmtpClient client2 = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
+                    using SmtpClient client2 = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
                         Port = My.MySettingsProperty.Settings.SmtpPort,
                         Credentials = new NetworkCredential(emailF, psw),
                         EnableSsl = true
@@ -1704,19 +1704,18 @@ namespace Tank_OS
             else if ((!(Operators.CompareString(this.tbCc.Text, "", false) == 0) && !Operators.CompareString(this.lblAttach.Text, "attach", false).Equals(0)))
             {
                 this.hidelbl();
-                // As in the attachment-only branch, the Attachment is built before the try, so a
-                // failure to open the file is not caught here.
-                attachment = new Attachment(str17);
                 MailMessage message4 = new MailMessage();
                 try
                 {
+                    // As in the attachment-only branch, the Attachment is built inside the try.
+                    using Attachment attachment = new Attachment(str17);
                     message4.From = new MailAddress(emailF);
                     message4.To.Add(str6);
                     message4.Subject = str8;
                     message4.Body = str3;
                     message4.CC.Add(str7);
                     message4.Attachments.Add(attachment);
-                    SmtpClient client4 = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
+                    using SmtpClient client4 = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
                         Port = My.MySettingsProperty.Settings.SmtpPort,
                         Credentials = new NetworkCredential(emailF, psw),
                         EnableSsl = true

@@ -721,7 +721,7 @@ namespace Tank_OS
                 }
                 catch (Exception)
                 {
-                    if (Interaction.MsgBox("Chrome was not found on your system. Would you like to search under a different location?", MsgBoxStyle.YesNo, MessageBoxIcon.Exclamation) == MsgBoxResult.Yes)
+                    if (Interaction.MsgBox("Chrome was not found on your system. Would you like to search under a different location?", MsgBoxStyle.YesNo | MsgBoxStyle.Exclamation, null) == MsgBoxResult.Yes)
                     {
                         try
                         {
@@ -730,7 +730,7 @@ namespace Tank_OS
                         }
                         catch (Exception)
                         {
-                            if (Interaction.MsgBox("Chrome was not found on your system. Would you like to download it?", MsgBoxStyle.YesNo, MsgBoxResult.Yes) == MsgBoxResult.Yes)
+                            if (Interaction.MsgBox("Chrome was not found on your system. Would you like to download it?", MsgBoxStyle.YesNo, null) == MsgBoxResult.Yes)
                             {
                                 My.MyProject.Forms.Form9.Show();
                                 My.MyProject.Forms.Form9.WebBrowser1.Navigate("https://www.google.com/intl/en/chrome/browser/");
@@ -783,7 +783,8 @@ namespace Tank_OS
 
         private void RadioButton1_CheckedChanged(object sender, EventArgs e)
         {
-            Interaction.MsgBox("No GUI mode is currently unavailable due to a glitch. A thousand pardons for any inconvinence caused.", MsgBoxStyle.OkOnly, null);
+            if (RadioButton1.Checked)
+                Interaction.MsgBox("No GUI mode is currently unavailable due to a glitch. A thousand pardons for any inconvinence caused.", MsgBoxStyle.OkOnly, null);
         }
 
         private void RadioButton2_CheckedChanged(object sender, EventArgs e)

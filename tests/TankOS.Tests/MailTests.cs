@@ -79,6 +79,24 @@ namespace TankOS.Tests
             return path;
         }
 
+        // Whether the password box draws the same picture for two passwords of one length, as a
+        // masked box does.
+        private static bool Masked(TextBox box)
+        {
+            Func<string, byte[]> drawn = text =>
+            {
+                box.Text = text;
+                using (var picture = new Bitmap(box.Width, box.Height))
+                using (var stream = new MemoryStream())
+                {
+                    box.DrawToBitmap(picture, new Rectangle(Point.Empty, picture.Size));
+                    picture.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
+                    return stream.ToArray();
+                }
+            };
+            return drawn("secret1").SequenceEqual(drawn("WWWWWWW"));
+        }
+
         [Fact]
         public void EmailSenderShowsEachValidationMessageAndSendsNothing()
         {
@@ -175,6 +193,19 @@ namespace TankOS.Tests
                 Assert.Equal("Please check username and password", texts.Last());
                 Assert.True(mail.Enabled);
                 Assert.Equal("friend", mail.tbTo.Text);
+
+                // An attachment whose file is gone by the time Send is clicked, without and with a Cc.
+                foreach (var cc in new[] { "", "copy" })
+                {
+                    var file = TempFile("gone.txt", "data");
+                    Write(mail, "friend", cc, "@yahoo.com", "Gone file", "Body");
+                    Ui.PickFile(() => mail.btnBrowse.PerformClick(), file);
+                    File.Delete(file);
+                    texts = Ui.Answer(() => mail.btnSend.PerformClick(), DialogResult.No);
+                    Assert.Equal("Please check username and password", texts.Last());
+                    Assert.True(mail.Enabled);
+                }
+                Assert.True(Masked(mail.tbPass));
             });
         }
 
@@ -247,6 +278,21 @@ namespace TankOS.Tests
                     report("Another glitch", "The calculator froze.", DialogResult.No);
                     support.btnClear.PerformClick();
                     report("After clear", "The clock stopped.", DialogResult.No);
+
+                    // An attachment whose file is gone by the time Send is clicked, without and with a Cc.
+                    foreach (var cc in new[] { "", "copy" })
+                    {
+                        var file = TempFile("gone.png", "screenshot");
+                        Ui.PickFile(() => support.btnBrowse.PerformClick(), file);
+                        File.Delete(file);
+                        support.tbSubject.Text = "Gone file";
+                        support.tbCc.Text = cc;
+                        support.cbEndcc.Text = "@yahoo.com";
+                        var failed = Ui.Answer(() => support.btnSend.PerformClick(), DialogResult.No);
+                        Assert.Equal("Please check username and password", failed.Last());
+                        Assert.True(support.Enabled);
+                    }
+                    Assert.True(Masked(support.tbPass));
 
                     var reports = smtp.Mails;
                     Assert.Equal(3, reports.Length);
