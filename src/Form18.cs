@@ -407,8 +407,7 @@ namespace Tank_OS
             this.Label8.Text = "Attachment:";
             this.ToolStrip1.Dock = DockStyle.None;
             this.ToolStrip1.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-            ToolStripItem[] toolStripItems1 = new ToolStripItem[11] { this.tbrFont, this.ToolStripSeparator4, this.tbrLeft, this.tbrRight, this.ToolStripSeparator2, this.tbrBold, this.tbrItalic, this.tbrUnderline, this.ToolStripSeparator3, this.tbrOpen, this.tbrCenter };
-            this.ToolStrip1.Items.AddRange(toolStripItems1);
+            this.ToolStrip1.Items.AddRange(new ToolStripItem[] { this.tbrFont, this.ToolStripSeparator4, this.tbrLeft, this.tbrRight, this.ToolStripSeparator2, this.tbrBold, this.tbrItalic, this.tbrUnderline, this.ToolStripSeparator3, this.tbrOpen, this.tbrCenter });
             this.ToolStrip1.Location = new Point(57, 119);
             this.ToolStrip1.Name = "ToolStrip1";
             this.ToolStrip1.Size = new Size(214, 25);
@@ -1489,32 +1488,32 @@ namespace Tank_OS
 
         private void btnSend_Click(object sender, EventArgs e)
         {
-            string str17;
+            string attachmentPath;
             string emailF = this.tbUname.Text.Trim();
             string psw = this.tbPass.Text.Trim();
             // The To box is read-only and holds only the local part of the address, so
             // "@gmail.com" is always appended here; the recipient is always a Gmail address no
             // matter what the box shows.
-            string str6 = this.tbTo.Text.Trim() + "@gmail.com";
+            string mailTo = this.tbTo.Text.Trim() + "@gmail.com";
             // The Cc address is built from the Cc box plus the domain picked in cbEndcc, for
             // example "someone" + "@yahoo.com". If no domain is picked, the local part is used
             // alone, which is why the Cc branches check cbEndcc before sending.
-            string str7 = this.tbCc.Text.Trim() + this.cbEndcc.Text.Trim();
-            string str8 = this.tbSubject.Text.Trim();
+            string cc = this.tbCc.Text.Trim() + this.cbEndcc.Text.Trim();
+            string subject = this.tbSubject.Text.Trim();
             // Two blank lines are appended to the body. If the user accepts the footer below, the
             // body is rebuilt from the original text instead, so the footer replaces this padding
             // rather than adding to it.
-            string str3 = this.tbBody.Text.Trim() + "\r\n\r\n";
+            string body = this.tbBody.Text.Trim() + "\r\n\r\n";
             // lblAttach doubles as the attachment state. Its Text is the literal "attach" when
             // nothing is attached, and the full file path once a file has been chosen. Every send
             // branch below tests against that exact string, so the sentinel must stay in step with
             // clearinputs and btnClear_Click.
-            str17 = this.lblAttach.Text;
+            attachmentPath = this.lblAttach.Text;
             // The prompt appears on every Send click, before any validation, so it also shows when
             // the input later turns out to be invalid.
             if (Interaction.MsgBox("Do you wish to send the TankOS BETA Email message along with this?", MsgBoxStyle.YesNo, null) == MsgBoxResult.Yes)
             {
-                str3 = this.tbBody.Text.Trim() + "\r\nThis email was sent via TankOS Beta Emailer!\r\n";
+                body = this.tbBody.Text.Trim() + "\r\nThis email was sent via TankOS Beta Emailer!\r\n";
             }
             // The checks run in a fixed order: username, password, To, subject, then the Cc and
             // attachment cases. Only the first failure is reported; hidelbl clears any earlier
@@ -1554,9 +1553,9 @@ namespace Tank_OS
                 try
                 {
                     message.From = new MailAddress(emailF);
-                    message.To.Add(str6);
-                    message.Subject = str8;
-                    message.Body = str3;
+                    message.To.Add(mailTo);
+                    message.Subject = subject;
+                    message.Body = body;
                     // The SmtpHost and SmtpPort settings name the server (smtp.gmail.com, 587).
                     // SSL is enabled, and the credentials are the user's own username and trimmed
                     // password.
@@ -1580,40 +1579,36 @@ namespace Tank_OS
                         this.lblAttach.Hide();
                         this.clearinputs();
                     }
-                    catch (Exception exception4)
+                    catch (Exception)
                     {
-                        ProjectData.SetProjectError(exception4);
                         // Every exception, including a bad address format or an unreadable
                         // attachment, shows the same credentials message.
                         Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                         this.Enabled = true;
-                        ProjectData.ClearProjectError();
                     }
                 }
-                catch (Exception exception5)
+                catch (Exception)
                 {
-                    ProjectData.SetProjectError(exception5);
                     Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                     this.Enabled = true;
-                    ProjectData.ClearProjectError();
                 }
             }
-            else if (((Operators.CompareString(this.tbCc.Text, "", false) == 0) & !Operators.CompareString(this.lblAttach.Text, "attach", false).Equals(0)))
+            else if (((Operators.CompareString(this.tbCc.Text, "", false) == 0) & Operators.CompareString(this.lblAttach.Text, "attach", false) != 0))
             {
                 this.hidelbl();
-                MailMessage message2 = new MailMessage();
+                MailMessage message = new MailMessage();
                 try
                 {
                     // The Attachment is created inside the try block, so a path that cannot be
                     // opened reaches the credentials message. It and the client are disposed when
                     // this try ends, which closes the file.
-                    using Attachment attachment1 = new Attachment(str17);
-                    message2.From = new MailAddress(emailF);
-                    message2.To.Add(str6);
-                    message2.Subject = str8;
-                    message2.Body = str3;
-                    message2.Attachments.Add(attachment1);
-                    using SmtpClient client2 = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
+                    using Attachment attachment = new Attachment(attachmentPath);
+                    message.From = new MailAddress(emailF);
+                    message.To.Add(mailTo);
+                    message.Subject = subject;
+                    message.Body = body;
+                    message.Attachments.Add(attachment);
+                    using SmtpClient client = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
                         Port = My.MySettingsProperty.Settings.SmtpPort,
                         Credentials = new NetworkCredential(emailF, psw),
                         EnableSsl = true
@@ -1622,28 +1617,24 @@ namespace Tank_OS
                     {
                         this.Enabled = false;
                         base.WindowState = FormWindowState.Normal;
-                        client2.Send(message2);
+                        client.Send(message);
                         this.TimerProgressbar.Start();
                         this.lblAttach.Hide();
                         this.clearinputs();
                     }
-                    catch (Exception exception7)
+                    catch (Exception)
                     {
-                        ProjectData.SetProjectError(exception7);
                         Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                         this.Enabled = true;
-                        ProjectData.ClearProjectError();
                     }
                 }
-                catch (Exception exception8)
+                catch (Exception)
                 {
-                    ProjectData.SetProjectError(exception8);
                     Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                     this.Enabled = true;
-                    ProjectData.ClearProjectError();
                 }
             }
-            else if (((Operators.CompareString(this.tbCc.Text, "", false) != 0) & Operators.CompareString(this.lblAttach.Text, "attach", false).Equals(0)))
+            else if (((Operators.CompareString(this.tbCc.Text, "", false) != 0) & Operators.CompareString(this.lblAttach.Text, "attach", false) == 0))
             {
                 // These checks use the raw, untrimmed Cc text. A missing domain is reported
                 // through lblerrorccend, and no message is built on either failure.
@@ -1653,7 +1644,7 @@ namespace Tank_OS
                     this.lblerrorcc.Show();
                     this.lblerrorcc.Text = "Invalid Cc E-Mail";
                 }
-                else if (Operators.CompareString(this.cbEndcc.Text, "", false).Equals(0))
+                else if (Operators.CompareString(this.cbEndcc.Text, "", false) == 0)
                 {
                     this.hidelbl();
                     this.lblerrorccend.Show();
@@ -1662,15 +1653,15 @@ namespace Tank_OS
                 else
                 {
                     this.hidelbl();
-                    MailMessage message3 = new MailMessage();
+                    MailMessage message = new MailMessage();
                     try
                     {
-                        message3.From = new MailAddress(emailF);
-                        message3.To.Add(str6);
-                        message3.Subject = str8;
-                        message3.CC.Add(str7);
-                        message3.Body = str3;
-                        SmtpClient client3 = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
+                        message.From = new MailAddress(emailF);
+                        message.To.Add(mailTo);
+                        message.Subject = subject;
+                        message.CC.Add(cc);
+                        message.Body = body;
+                        SmtpClient client = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
                             Port = My.MySettingsProperty.Settings.SmtpPort,
                             Credentials = new NetworkCredential(emailF, psw),
                             EnableSsl = true
@@ -1679,43 +1670,39 @@ namespace Tank_OS
                         {
                             this.Enabled = false;
                             base.WindowState = FormWindowState.Normal;
-                            client3.Send(message3);
+                            client.Send(message);
                             this.TimerProgressbar.Start();
                             this.lblAttach.Hide();
                             this.clearinputs();
                         }
-                        catch (Exception exception10)
+                        catch (Exception)
                         {
-                            ProjectData.SetProjectError(exception10);
                             Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                             this.Enabled = true;
-                            ProjectData.ClearProjectError();
                         }
                     }
-                    catch (Exception exception11)
+                    catch (Exception)
                     {
-                        ProjectData.SetProjectError(exception11);
                         Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                         this.Enabled = true;
-                        ProjectData.ClearProjectError();
                     }
                 }
             }
-            else if ((!(Operators.CompareString(this.tbCc.Text, "", false) == 0) && !Operators.CompareString(this.lblAttach.Text, "attach", false).Equals(0)))
+            else if ((!(Operators.CompareString(this.tbCc.Text, "", false) == 0) && Operators.CompareString(this.lblAttach.Text, "attach", false) != 0))
             {
                 this.hidelbl();
-                MailMessage message4 = new MailMessage();
+                MailMessage message = new MailMessage();
                 try
                 {
                     // As in the attachment-only branch, the Attachment is built inside the try.
-                    using Attachment attachment = new Attachment(str17);
-                    message4.From = new MailAddress(emailF);
-                    message4.To.Add(str6);
-                    message4.Subject = str8;
-                    message4.Body = str3;
-                    message4.CC.Add(str7);
-                    message4.Attachments.Add(attachment);
-                    using SmtpClient client4 = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
+                    using Attachment attachment = new Attachment(attachmentPath);
+                    message.From = new MailAddress(emailF);
+                    message.To.Add(mailTo);
+                    message.Subject = subject;
+                    message.Body = body;
+                    message.CC.Add(cc);
+                    message.Attachments.Add(attachment);
+                    using SmtpClient client = new SmtpClient(My.MySettingsProperty.Settings.SmtpHost) {
                         Port = My.MySettingsProperty.Settings.SmtpPort,
                         Credentials = new NetworkCredential(emailF, psw),
                         EnableSsl = true
@@ -1724,25 +1711,21 @@ namespace Tank_OS
                     {
                         this.Enabled = false;
                         base.WindowState = FormWindowState.Normal;
-                        client4.Send(message4);
+                        client.Send(message);
                         this.TimerProgressbar.Start();
                         this.lblAttach.Hide();
                         this.clearinputs();
                     }
-                    catch (Exception exception13)
+                    catch (Exception)
                     {
-                        ProjectData.SetProjectError(exception13);
                         Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                         this.Enabled = true;
-                        ProjectData.ClearProjectError();
                     }
                 }
-                catch (Exception exception14)
+                catch (Exception)
                 {
-                    ProjectData.SetProjectError(exception14);
                     Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                     this.Enabled = true;
-                    ProjectData.ClearProjectError();
                 }
             }
         }
@@ -1791,7 +1774,7 @@ namespace Tank_OS
         /// </summary>
         private void frmMain_Move(object sender, EventArgs e)
         {
-            if (base.WindowState.Equals(FormWindowState.Minimized))
+            if (base.WindowState == FormWindowState.Minimized)
             {
                 this.Hide();
             }
@@ -1822,7 +1805,7 @@ namespace Tank_OS
         /// </summary>
         private void NotifyIcon1_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            if (base.WindowState.Equals(FormWindowState.Minimized))
+            if (base.WindowState == FormWindowState.Minimized)
             {
                 this.Show();
                 base.WindowState = FormWindowState.Normal;
@@ -1867,16 +1850,16 @@ namespace Tank_OS
             if (!(this.tbBody.SelectionFont == null))
             {
                 Font selectionFont = this.tbBody.SelectionFont;
-                FontStyle regular = System.Drawing.FontStyle.Regular;
+                FontStyle style;
                 if (this.tbBody.SelectionFont.Bold)
                 {
-                    regular = FontStyle.Regular;
+                    style = FontStyle.Regular;
                 }
                 else
                 {
-                    regular = FontStyle.Bold;
+                    style = FontStyle.Bold;
                 }
-                this.tbBody.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, regular);
+                this.tbBody.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, style);
             }
         }
 
@@ -1900,7 +1883,7 @@ namespace Tank_OS
                 this.FontDialog1.Font = null;
             }
             this.FontDialog1.ShowApply = true;
-            if (this.FontDialog1.ShowDialog().Equals(DialogResult.OK))
+            if (this.FontDialog1.ShowDialog() == DialogResult.OK)
             {
                 this.tbBody.SelectionFont = this.FontDialog1.Font;
             }
@@ -1914,16 +1897,16 @@ namespace Tank_OS
             if (!(this.tbBody.SelectionFont == null))
             {
                 Font selectionFont = this.tbBody.SelectionFont;
-                FontStyle regular = System.Drawing.FontStyle.Regular;
+                FontStyle style;
                 if (this.tbBody.SelectionFont.Italic)
                 {
-                    regular = FontStyle.Regular;
+                    style = FontStyle.Regular;
                 }
                 else
                 {
-                    regular = FontStyle.Italic;
+                    style = FontStyle.Italic;
                 }
-                this.tbBody.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, regular);
+                this.tbBody.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, style);
             }
         }
 
@@ -1953,16 +1936,16 @@ namespace Tank_OS
             if (!(this.tbBody.SelectionFont == null))
             {
                 Font selectionFont = this.tbBody.SelectionFont;
-                FontStyle regular = System.Drawing.FontStyle.Regular;
+                FontStyle style;
                 if (this.tbBody.SelectionFont.Underline)
                 {
-                    regular = FontStyle.Regular;
+                    style = FontStyle.Regular;
                 }
                 else
                 {
-                    regular = FontStyle.Underline;
+                    style = FontStyle.Underline;
                 }
-                this.tbBody.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, regular);
+                this.tbBody.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, style);
             }
         }
 
@@ -2005,7 +1988,7 @@ namespace Tank_OS
             {
                 this.lblStatus.Text = "Finalizing...";
             }
-            else if (this.ProgressBar1.Value.Equals(this.ProgressBar1.Maximum))
+            else if (this.ProgressBar1.Value == this.ProgressBar1.Maximum)
             {
                 this.ProgressBar1.Hide();
                 this.lblStatus.Text = "Mail sent!";
@@ -2049,11 +2032,10 @@ namespace Tank_OS
         private void btnBrowse_Click(object sender, EventArgs e)
         {
             this.Enabled = false;
-            OpenFileDialog openDialog = this.OpenFileDialog2;
-            openDialog.Title = "Select Attachment";
-            openDialog.FileName = "";
-            openDialog.Filter = "All Files(*.*)|*.*";
-            if (this.OpenFileDialog2.ShowDialog().Equals(DialogResult.Cancel))
+            this.OpenFileDialog2.Title = "Select Attachment";
+            this.OpenFileDialog2.FileName = "";
+            this.OpenFileDialog2.Filter = "All Files(*.*)|*.*";
+            if (this.OpenFileDialog2.ShowDialog() == DialogResult.Cancel)
             {
                 this.Enabled = true;
             }
