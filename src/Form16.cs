@@ -112,14 +112,14 @@ namespace Tank_OS
                         // typing them again.
                         this.clearinputs();
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         Microsoft.VisualBasic.Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                         this.Enabled = true;
 
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     Microsoft.VisualBasic.Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                     this.Enabled = true;
@@ -153,13 +153,13 @@ namespace Tank_OS
                         lblAttach.Hide();
                         clearinputs();
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         Microsoft.VisualBasic.Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                         Enabled = true;
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     Microsoft.VisualBasic.Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                     Enabled = true;
@@ -205,13 +205,13 @@ namespace Tank_OS
                         lblAttach.Hide();
                         clearinputs();
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         Microsoft.VisualBasic.Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                         this.Enabled = true;
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     Microsoft.VisualBasic.Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                     this.Enabled = true;
@@ -258,13 +258,13 @@ namespace Tank_OS
                         lblAttach.Hide();
                         clearinputs();
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         Microsoft.VisualBasic.Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                         this.Enabled = true;
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     Microsoft.VisualBasic.Interaction.MsgBox("Please check username and password", MsgBoxStyle.Critical, "Error");
                     this.Enabled = true;
@@ -371,19 +371,16 @@ namespace Tank_OS
         private void tbrLeft_Click(object sender, EventArgs e)
         {
             tbBody.SelectionAlignment = HorizontalAlignment.Left;
-            string selai = Conversions.ToString(tbBody.SelectionAlignment);
         }
 
         private void tbrCenter_Click(object sender, EventArgs e)
         {
             tbBody.SelectionAlignment = HorizontalAlignment.Center;
-            string selai = Conversions.ToString(tbBody.SelectionAlignment);
         }
 
         private void tbrRight_Click(object sender, EventArgs e)
         {
             tbBody.SelectionAlignment = HorizontalAlignment.Right;
-            string selai = Conversions.ToString(tbBody.SelectionAlignment);
         }
 
         private void tbrBold_Click(object sender, EventArgs e)
@@ -450,15 +447,12 @@ namespace Tank_OS
 
         private void tbrOpen_Click(object sender, EventArgs e)
         {
-            OpenFileDialog Openn;
-            Openn = OpenFileDialog1;
-            Openn.Filter = "Text Files (*.txt)|*.txt";
-            Openn.Title = "Open File";
+            OpenFileDialog1.Filter = "Text Files (*.txt)|*.txt";
+            OpenFileDialog1.Title = "Open File";
             // The file name is cleared so the dialog does not open with the previous name filled
             // in.
-            Openn.FileName = "";
-            Openn.ShowDialog();
-            Openn = null;
+            OpenFileDialog1.FileName = "";
+            OpenFileDialog1.ShowDialog();
         }
 
         private void OpenFileDialog1_FileOk(object sender, CancelEventArgs e)
@@ -476,12 +470,9 @@ namespace Tank_OS
             // The form stays disabled while the picker is open. It is re-enabled on Cancel or in
             // OpenFileDialog2_FileOk.
             this.Enabled = false;
-            OpenFileDialog BrowseAttach;
-            BrowseAttach = OpenFileDialog2;
-            BrowseAttach.Title = "Select Attachment";
-            BrowseAttach.FileName = "";
-            BrowseAttach.Filter = "All Files(*.*)|*.*";
-            BrowseAttach = null;
+            OpenFileDialog2.Title = "Select Attachment";
+            OpenFileDialog2.FileName = "";
+            OpenFileDialog2.Filter = "All Files(*.*)|*.*";
             if (OpenFileDialog2.ShowDialog() == DialogResult.Cancel)
                 Enabled = true;
         }
