@@ -26,10 +26,10 @@ namespace Tank_OS
         private void Button1_Click(object sender, EventArgs e)
         {
             // An unknown or unreachable host throws; it counts as offline, as a false result does.
-            bool ye;
-            try { ye = Tank_OS.My.MyProject.Computer.Network.Ping(TextBox1.Text); }
-            catch (Exception) { ye = false; }
-            if (ye)
+            bool online;
+            try { online = Tank_OS.My.MyProject.Computer.Network.Ping(TextBox1.Text); }
+            catch (Exception) { online = false; }
+            if (online)
             {
                 try
                 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -582,22 +581,22 @@ namespace Tank_OS
             {
                 if (string.IsNullOrEmpty(My.MySettingsProperty.Settings.RegKey))
                 {
-                    My.MyProject.Computer.Audio.Play((Stream)My.Resources.Resources.tankosnew, AudioPlayMode.Background);
+                    My.MyProject.Computer.Audio.Play(My.Resources.Resources.tankosnew, AudioPlayMode.Background);
                 }
                 else
                 {
-                    My.MyProject.Computer.Audio.Play((Stream)My.Resources.Resources.tankosnew, AudioPlayMode.BackgroundLoop);
+                    My.MyProject.Computer.Audio.Play(My.Resources.Resources.tankosnew, AudioPlayMode.BackgroundLoop);
                 }
             }
             if (My.MySettingsProperty.Settings.Pref_Music_Old == "Old")
             {
                 if (string.IsNullOrEmpty(My.MySettingsProperty.Settings.RegKey))
                 {
-                    My.MyProject.Computer.Audio.Play((Stream)My.Resources.Resources.tankosold, AudioPlayMode.Background);
+                    My.MyProject.Computer.Audio.Play(My.Resources.Resources.tankosold, AudioPlayMode.Background);
                 }
                 else
                 {
-                    My.MyProject.Computer.Audio.Play((Stream)My.Resources.Resources.tankosold, AudioPlayMode.BackgroundLoop);
+                    My.MyProject.Computer.Audio.Play(My.Resources.Resources.tankosold, AudioPlayMode.BackgroundLoop);
                 }
             }
             if (My.MySettingsProperty.Settings.Pref_Music_None == "None")
@@ -835,12 +834,12 @@ namespace Tank_OS
 
         private void RadioButton4_CheckedChanged(object sender, EventArgs e)
         {
-            My.MyProject.Computer.Audio.Play((Stream)My.Resources.Resources.tankosold, AudioPlayMode.BackgroundLoop);
+            My.MyProject.Computer.Audio.Play(My.Resources.Resources.tankosold, AudioPlayMode.BackgroundLoop);
         }
 
         private void RadioButton5_CheckedChanged(object sender, EventArgs e)
         {
-            My.MyProject.Computer.Audio.Play((Stream)My.Resources.Resources.tankosnew, AudioPlayMode.BackgroundLoop);
+            My.MyProject.Computer.Audio.Play(My.Resources.Resources.tankosnew, AudioPlayMode.BackgroundLoop);
         }
 
         private void RadioButton6_CheckedChanged(object sender, EventArgs e)
