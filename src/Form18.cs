@@ -11,7 +11,6 @@ namespace Tank_OS
     using System.Net;
     using System.Net.Mail;
     using System.Runtime.CompilerServices;
-    using System.Threading;
     using System.Windows.Forms;
 
     [DesignerGenerated]
@@ -137,40 +136,28 @@ namespace Tank_OS
         [DebuggerNonUserCode]
         private static void __ENCAddToList(object value)
         {
-            bool lockTaken = false;
-            try
+            lock (__ENCList)
             {
-                Monitor.Enter(__ENCList, ref lockTaken);
-                bool flag = __ENCList.Count == __ENCList.Capacity;
-                if (flag)
+                if (__ENCList.Count == __ENCList.Capacity)
                 {
-                    int num = 0;
-                    int num2 = __ENCList.Count - 1;
-                    for (int i = 0; i <= num2; i++)
+                    int newIndex = 0;
+                    int lastIndex = __ENCList.Count - 1;
+                    for (int i = 0; i <= lastIndex; i++)
                     {
                         WeakReference weakReference = __ENCList[i];
-                        flag = weakReference.IsAlive;
-                        if (flag)
+                        if (weakReference.IsAlive)
                         {
-                            flag = i != num;
-                            if (flag)
+                            if (i != newIndex)
                             {
-                                __ENCList[num] = __ENCList[i];
+                                __ENCList[newIndex] = __ENCList[i];
                             }
-                            num++;
+                            newIndex++;
                         }
                     }
-                    __ENCList.RemoveRange(num, __ENCList.Count - num);
+                    __ENCList.RemoveRange(newIndex, __ENCList.Count - newIndex);
                     __ENCList.Capacity = __ENCList.Count;
                 }
                 __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
-            }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(__ENCList);
-                }
             }
         }
 

@@ -18,31 +18,28 @@ namespace Tank_OS
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private static void __ENCAddToList(object value)
         {
-            checked
+            lock (__ENCList)
             {
-                lock (global::Tank_OS.Form19.__ENCList)
+                if (__ENCList.Count == __ENCList.Capacity)
                 {
-                    if (global::Tank_OS.Form19.__ENCList.Count == global::Tank_OS.Form19.__ENCList.Capacity)
+                    int newIndex = 0;
+                    int lastIndex = __ENCList.Count - 1;
+                    for (int i = 0; i <= lastIndex; i++)
                     {
-                        int num = 0;
-                        int num2 = global::Tank_OS.Form19.__ENCList.Count - 1;
-                        for (int i = 0; i <= num2; i++)
+                        global::System.WeakReference weakReference = __ENCList[i];
+                        if (weakReference.IsAlive)
                         {
-                            global::System.WeakReference weakReference = global::Tank_OS.Form19.__ENCList[i];
-                            if (weakReference.IsAlive)
+                            if (i != newIndex)
                             {
-                                if (i != num)
-                                {
-                                    global::Tank_OS.Form19.__ENCList[num] = global::Tank_OS.Form19.__ENCList[i];
-                                }
-                                num++;
+                                __ENCList[newIndex] = __ENCList[i];
                             }
+                            newIndex++;
                         }
-                        global::Tank_OS.Form19.__ENCList.RemoveRange(num, global::Tank_OS.Form19.__ENCList.Count - num);
-                        global::Tank_OS.Form19.__ENCList.Capacity = global::Tank_OS.Form19.__ENCList.Count;
                     }
-                    global::Tank_OS.Form19.__ENCList.Add(new global::System.WeakReference(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
+                    __ENCList.RemoveRange(newIndex, __ENCList.Count - newIndex);
+                    __ENCList.Capacity = __ENCList.Count;
                 }
+                __ENCList.Add(new global::System.WeakReference(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
             }
         }
 
